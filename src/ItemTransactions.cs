@@ -1,6 +1,4 @@
 using System;
-using NetOpenX.Rest.Core.Models.Attributes;
-using NetOpenX.Rest.Core.Helpers;
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Utils;
 using NetOpenX50;

@@ -1,5 +1,4 @@
 using NetOpenX.Rest.Core.Interface;
-using NetOpenX.Rest.Core.Models.Attributes;
 using NetOpenX50;
 using NetOpenX.Rest.Utils;
 using System;

@@ -1,0 +1,6 @@
+namespace NetOpenX.Rest.Core.Interface
+{
+    public interface IModel
+    {
+    }
+}
