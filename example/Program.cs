@@ -18,7 +18,16 @@ public static class Program
             Console.WriteLine(JsonSerializer.Serialize(model));
             return 0;
         }
-        Console.Error.WriteLine("usage: Example planning RECORD.json UPDATE.json");
+        if (args.Length == 3 && args[0] == "transaction")
+        {
+            var dal = JsonSerializer.Deserialize<StokHareket>(File.ReadAllText(args[1]));
+            var model = JsonSerializer.Deserialize<ItemTransactions>(File.ReadAllText(args[2]));
+            model.ToComUpdated(ref dal);
+            Console.WriteLine(JsonSerializer.Serialize(dal));
+            Console.WriteLine(JsonSerializer.Serialize(model));
+            return 0;
+        }
+        Console.Error.WriteLine("usage: Example planning|transaction RECORD.json UPDATE.json");
         return 1;
     }
 }
