@@ -37,7 +37,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
 			// dal keeps its old date and this model's own Sthar_Tarih is set to DateTime.MinValue.
 			// Anyone reading the model afterwards then sees the reset value, not the one that was
 			// sent. No exception leaves this block.
-			if (this.Sthar_Tarih.HasValue) { try { ; if (this.Sthar_Tarih.Value != dal.Sthar_Tarih) dal.Sthar_Tarih = this.Sthar_Tarih.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try{; dal.Sthar_Tarih = this.Sthar_Tarih.Value; } catch { this.Sthar_Tarih = DateTime.MinValue;} } else this.Sthar_Tarih = DateTime.MinValue; }}
+			if (this.Sthar_Tarih.HasValue) { try { if (this.Sthar_Tarih.Value != dal.Sthar_Tarih) dal.Sthar_Tarih = this.Sthar_Tarih.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try { dal.Sthar_Tarih = this.Sthar_Tarih.Value; } catch { this.Sthar_Tarih = DateTime.MinValue;} } else this.Sthar_Tarih = DateTime.MinValue; }}
 			if (this.Sthar_Nf.HasValue) { if (this.Sthar_Nf.Value != dal.Sthar_Nf) dal.Sthar_Nf = this.Sthar_Nf.Value; }
 			if (this.Sthar_Bf.HasValue) { if (this.Sthar_Bf.Value != dal.Sthar_Bf) dal.Sthar_Bf = this.Sthar_Bf.Value; }
 			if (this.Sthar_Iaf.HasValue) { if (this.Sthar_Iaf.Value != dal.Sthar_Iaf) dal.Sthar_Iaf = this.Sthar_Iaf.Value; }
@@ -81,17 +81,17 @@ namespace NetOpenX.Rest.Model.NetOpenX
 			// Uses the same handling as Sthar_Tarih. Irsaliye_Tarih gets one retry on the OleAut
 			// message; on any other failure it becomes DateTime.MinValue on this model and dal
 			// keeps its value.
-			if (this.Irsaliye_Tarih.HasValue) { try { ; if (this.Irsaliye_Tarih.Value != dal.Irsaliye_Tarih) dal.Irsaliye_Tarih = this.Irsaliye_Tarih.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try{; dal.Irsaliye_Tarih = this.Irsaliye_Tarih.Value; } catch { this.Irsaliye_Tarih = DateTime.MinValue;} } else this.Irsaliye_Tarih = DateTime.MinValue; }}
+			if (this.Irsaliye_Tarih.HasValue) { try { if (this.Irsaliye_Tarih.Value != dal.Irsaliye_Tarih) dal.Irsaliye_Tarih = this.Irsaliye_Tarih.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try { dal.Irsaliye_Tarih = this.Irsaliye_Tarih.Value; } catch { this.Irsaliye_Tarih = DateTime.MinValue;} } else this.Irsaliye_Tarih = DateTime.MinValue; }}
 			if (this.KOSULKODU.isAssigned()) { if (this.KOSULKODU != dal.KOSULKODU) dal.KOSULKODU = this.KOSULKODU; }
 			if (this.Ecza_fat_tip.HasValue) { if (this.Ecza_fat_tip.Value != dal.Ecza_fat_tip) dal.Ecza_fat_tip = this.Ecza_fat_tip.Value; }
 			// Uses the same retry-then-reset handling as Sthar_Tarih. A rejected Sthar_Testar is
 			// reset only on this model, not on dal.
-			if (this.Sthar_Testar.HasValue) { try { ; if (this.Sthar_Testar.Value != dal.Sthar_Testar) dal.Sthar_Testar = this.Sthar_Testar.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try{; dal.Sthar_Testar = this.Sthar_Testar.Value; } catch { this.Sthar_Testar = DateTime.MinValue;} } else this.Sthar_Testar = DateTime.MinValue; }}
+			if (this.Sthar_Testar.HasValue) { try { if (this.Sthar_Testar.Value != dal.Sthar_Testar) dal.Sthar_Testar = this.Sthar_Testar.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try { dal.Sthar_Testar = this.Sthar_Testar.Value; } catch { this.Sthar_Testar = DateTime.MinValue;} } else this.Sthar_Testar = DateTime.MinValue; }}
 			if (this.Olcubr.HasValue) { if (this.Olcubr.Value != dal.Olcubr) dal.Olcubr = this.Olcubr.Value; }
 			if (this.IncKeyNo.HasValue) { if (this.IncKeyNo.Value != dal.IncKeyNo) dal.IncKeyNo = this.IncKeyNo.Value; }
 			// Uses the same retry-then-reset handling as Sthar_Tarih. A rejected Vade_Tarihi is
 			// reset only on this model, not on dal.
-			if (this.Vade_Tarihi.HasValue) { try { ; if (this.Vade_Tarihi.Value != dal.Vade_Tarihi) dal.Vade_Tarihi = this.Vade_Tarihi.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try{; dal.Vade_Tarihi = this.Vade_Tarihi.Value; } catch { this.Vade_Tarihi = DateTime.MinValue;} } else this.Vade_Tarihi = DateTime.MinValue; }}
+			if (this.Vade_Tarihi.HasValue) { try { if (this.Vade_Tarihi.Value != dal.Vade_Tarihi) dal.Vade_Tarihi = this.Vade_Tarihi.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try { dal.Vade_Tarihi = this.Vade_Tarihi.Value; } catch { this.Vade_Tarihi = DateTime.MinValue;} } else this.Vade_Tarihi = DateTime.MinValue; }}
 			if (this.Liste_No.isAssigned()) { if (this.Liste_No != dal.Liste_No) dal.Liste_No = this.Liste_No; }
 			if (this.Baglanti_No.HasValue) { if (this.Baglanti_No.Value != dal.Baglanti_No) dal.Baglanti_No = this.Baglanti_No.Value; }
 			if (this.Sube_Kodu.HasValue) { if (this.Sube_Kodu.Value != dal.Sube_Kodu) dal.Sube_Kodu = this.Sube_Kodu.Value; }
@@ -107,14 +107,14 @@ namespace NetOpenX.Rest.Model.NetOpenX
 			if (this.L_Yedek9.HasValue) { if (this.L_Yedek9.Value != dal.L_Yedek9) dal.L_Yedek9 = this.L_Yedek9.Value; }
 			// Uses the same retry-then-reset handling as Sthar_Tarih. A rejected D_YEDEK10 is
 			// reset only on this model, not on dal.
-			if (this.D_YEDEK10.HasValue) { try { ; if (this.D_YEDEK10.Value != dal.D_YEDEK10) dal.D_YEDEK10 = this.D_YEDEK10.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try{; dal.D_YEDEK10 = this.D_YEDEK10.Value; } catch { this.D_YEDEK10 = DateTime.MinValue;} } else this.D_YEDEK10 = DateTime.MinValue; }}
+			if (this.D_YEDEK10.HasValue) { try { if (this.D_YEDEK10.Value != dal.D_YEDEK10) dal.D_YEDEK10 = this.D_YEDEK10.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try { dal.D_YEDEK10 = this.D_YEDEK10.Value; } catch { this.D_YEDEK10 = DateTime.MinValue;} } else this.D_YEDEK10 = DateTime.MinValue; }}
 			if (this.Proje_Kodu.isAssigned()) { if (this.Proje_Kodu != dal.Proje_Kodu) dal.Proje_Kodu = this.Proje_Kodu; }
 			// Uses the same retry-then-reset handling as Sthar_Tarih. A rejected FIYATTARIHI is
 			// reset only on this model, not on dal.
-			if (this.FIYATTARIHI.HasValue) { try { ; if (this.FIYATTARIHI.Value != dal.FIYATTARIHI) dal.FIYATTARIHI = this.FIYATTARIHI.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try{; dal.FIYATTARIHI = this.FIYATTARIHI.Value; } catch { this.FIYATTARIHI = DateTime.MinValue;} } else this.FIYATTARIHI = DateTime.MinValue; }}
+			if (this.FIYATTARIHI.HasValue) { try { if (this.FIYATTARIHI.Value != dal.FIYATTARIHI) dal.FIYATTARIHI = this.FIYATTARIHI.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try { dal.FIYATTARIHI = this.FIYATTARIHI.Value; } catch { this.FIYATTARIHI = DateTime.MinValue;} } else this.FIYATTARIHI = DateTime.MinValue; }}
 			// Uses the same retry-then-reset handling as Sthar_Tarih. A rejected KOSULTARIHI is
 			// reset only on this model, not on dal.
-			if (this.KOSULTARIHI.HasValue) { try { ; if (this.KOSULTARIHI.Value != dal.KOSULTARIHI) dal.KOSULTARIHI = this.KOSULTARIHI.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try{; dal.KOSULTARIHI = this.KOSULTARIHI.Value; } catch { this.KOSULTARIHI = DateTime.MinValue;} } else this.KOSULTARIHI = DateTime.MinValue; }}
+			if (this.KOSULTARIHI.HasValue) { try { if (this.KOSULTARIHI.Value != dal.KOSULTARIHI) dal.KOSULTARIHI = this.KOSULTARIHI.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try { dal.KOSULTARIHI = this.KOSULTARIHI.Value; } catch { this.KOSULTARIHI = DateTime.MinValue;} } else this.KOSULTARIHI = DateTime.MinValue; }}
 			if (this.Satisk1tip.HasValue) { if (this.Satisk1tip.Value != dal.Satisk1tip) dal.Satisk1tip = this.Satisk1tip.Value; }
 			if (this.Satisk2tip.HasValue) { if (this.Satisk2tip.Value != dal.Satisk2tip) dal.Satisk2tip = this.Satisk2tip.Value; }
 			if (this.Satisk3tip.HasValue) { if (this.Satisk3tip.Value != dal.Satisk3tip) dal.Satisk3tip = this.Satisk3tip.Value; }
@@ -125,7 +125,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
 			if (this.Exportmik.HasValue) { if (this.Exportmik.Value != dal.Exportmik) dal.Exportmik = this.Exportmik.Value; }
 			// Uses the same retry-then-reset handling as Sthar_Tarih. A rejected DuzeltmeTarihi is
 			// reset only on this model, not on dal.
-			if (this.DuzeltmeTarihi.HasValue) { try { ; if (this.DuzeltmeTarihi.Value != dal.DuzeltmeTarihi) dal.DuzeltmeTarihi = this.DuzeltmeTarihi.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try{; dal.DuzeltmeTarihi = this.DuzeltmeTarihi.Value; } catch { this.DuzeltmeTarihi = DateTime.MinValue;} } else this.DuzeltmeTarihi = DateTime.MinValue; }}
+			if (this.DuzeltmeTarihi.HasValue) { try { if (this.DuzeltmeTarihi.Value != dal.DuzeltmeTarihi) dal.DuzeltmeTarihi = this.DuzeltmeTarihi.Value;} catch(Exception ex) { if(ex.Message == "Not a legal OleAut date."){ try { dal.DuzeltmeTarihi = this.DuzeltmeTarihi.Value; } catch { this.DuzeltmeTarihi = DateTime.MinValue;} } else this.DuzeltmeTarihi = DateTime.MinValue; }}
 			if (this.OnayTipi.isAssigned()) { if (this.OnayTipi != dal.OnayTipi) dal.OnayTipi = this.OnayTipi; }
 			if (this.OnayNum.HasValue) { if (this.OnayNum.Value != dal.OnayNum) dal.OnayNum = this.OnayNum.Value; }
 			if (this.KKMalF.HasValue) { if (this.KKMalF.Value != dal.KKMalF) dal.KKMalF = this.KKMalF.Value; }
