@@ -192,10 +192,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             {
                 try
                 {
-                    // This uses the lifted nullable comparison instead of .Value. Because HasValue
-                    // was already checked, the result is the same as comparing the values
-                    // directly.
-                    if (this.DuzeltmeTarihi != dal.DuzeltmeTarihi)
+                    if (this.DuzeltmeTarihi.Value != dal.DuzeltmeTarihi)
                         dal.DuzeltmeTarihi = this.DuzeltmeTarihi.Value;
                 }
                 catch (Exception ex)
