@@ -158,7 +158,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
                     // therefore does not stop the new value from being written.
                     if (ex.Message == "Not a legal OleAut date.")
                     {
-                       try
+                        try
                         {
                             dal.KayitTarihi = this.KayitTarihi.Value;
                         }
@@ -372,7 +372,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
                 {
                     if (ex.Message == "Not a legal OleAut date.")
                     {
-                       try
+                        try
                         {
                             // This write runs without the comparison, so a stored BASTAR that
                             // cannot be converted on read does not stop the update.
